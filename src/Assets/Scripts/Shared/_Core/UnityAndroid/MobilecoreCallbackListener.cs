@@ -1,0 +1,7 @@
+namespace UnityAndroid
+{
+	public interface MobilecoreCallbackListener
+	{
+		void OnConfirmation(string responseString);
+	}
+}

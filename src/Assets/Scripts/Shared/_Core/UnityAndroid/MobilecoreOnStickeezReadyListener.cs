@@ -1,0 +1,7 @@
+namespace UnityAndroid
+{
+	public interface MobilecoreOnStickeezReadyListener
+	{
+		void OnStickeezReady();
+	}
+}
